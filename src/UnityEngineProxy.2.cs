@@ -1,0 +1,524 @@
+using System;
+using UnityEngine;
+using WinRTBridge;
+
+namespace UnityEngineProxy {
+	public static partial class InternalCalls {
+	    public static void Graphics_CUSTOM_DrawProceduralIndirect(int topology, object bufferWithArgs, int argsOffset) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(bufferWithArgs);
+            PInvokeCalls.Graphics_CUSTOM_DrawProceduralIndirect(topology, ptr2, argsOffset);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+	    }
+
+        public static void Graphics_CUSTOM_Internal_DrawMeshInstanced(object mesh, int submeshIndex, object material, object matrices, int count, object properties, int castShadows, bool receiveShadows, int layer, object camera) {
+            long ptr4 = GCHandledObjects.ObjectToGCHandleRetain(properties);
+            PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshInstanced(mesh != null ? ((UnityEngine.Object)mesh).m_CachedPtr : IntPtr.Zero, submeshIndex, material != null ? ((UnityEngine.Object)material).m_CachedPtr : IntPtr.Zero, GCHandledObjects.ArrayToGCHandle(matrices), count, ptr4, castShadows, receiveShadows, layer, camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : IntPtr.Zero);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr4);
+	    }
+
+        public static void Graphics_CUSTOM_Internal_BlitMaterial(object source, object dest, object mat, int pass, bool setRT) {
+            PInvokeCalls.Graphics_CUSTOM_Internal_BlitMaterial(source != null ? ((UnityEngine.Object)source).m_CachedPtr : IntPtr.Zero, dest != null ? ((UnityEngine.Object)dest).m_CachedPtr : IntPtr.Zero, mat != null ? ((UnityEngine.Object)mat).m_CachedPtr : IntPtr.Zero, pass, setRT);
+	    }
+
+        public static void Graphics_CUSTOM_Internal_BlitMultiTap(object source, object dest, object mat, object offsets) {
+            PInvokeCalls.Graphics_CUSTOM_Internal_BlitMultiTap(source != null ? ((UnityEngine.Object)source).m_CachedPtr : IntPtr.Zero, dest != null ? ((UnityEngine.Object)dest).m_CachedPtr : IntPtr.Zero, mat != null ? ((UnityEngine.Object)mat).m_CachedPtr : IntPtr.Zero, GCHandledObjects.ArrayToGCHandle(offsets));
+	    }
+
+        public static void Graphics_CUSTOM_CopyTexture_Slice(object src, int srcElement, int srcMip, object dst, int dstElement, int dstMip) {
+            PInvokeCalls.Graphics_CUSTOM_CopyTexture_Slice(src != null ? ((UnityEngine.Object)src).m_CachedPtr : IntPtr.Zero, srcElement, srcMip, dst != null ? ((UnityEngine.Object)dst).m_CachedPtr : IntPtr.Zero, dstElement, dstMip);
+	    }
+
+        public static void Graphics_CUSTOM_CopyTexture_Region(object src, int srcElement, int srcMip, int srcX, int srcY, int srcWidth, int srcHeight, object dst, int dstElement, int dstMip, int dstX, int dstY) {
+            PInvokeCalls.Graphics_CUSTOM_CopyTexture_Region(src != null ? ((UnityEngine.Object)src).m_CachedPtr : IntPtr.Zero, srcElement, srcMip, srcX, srcY, srcWidth, srcHeight, dst != null ? ((UnityEngine.Object)dst).m_CachedPtr : IntPtr.Zero, dstElement, dstMip, dstX, dstY);
+	    }
+
+        public static void Graphics_CUSTOM_Internal_SetRTSimple(IntPtr color, IntPtr depth, int mip, int face, int depthSlice) {
+            PInvokeCalls.Graphics_CUSTOM_Internal_SetRTSimple(color, depth, mip, face, depthSlice);
+	    }
+
+        public static void Graphics_CUSTOM_Internal_SetMRTFullSetup(object colorSA, IntPtr depth, int mip, int face, int depthSlice, object colorLoadSA, object colorStoreSA, int depthLoad, int depthStore) {
+            PInvokeCalls.Graphics_CUSTOM_Internal_SetMRTFullSetup(GCHandledObjects.ArrayToGCHandle(colorSA), depth, mip, face, depthSlice, GCHandledObjects.ArrayToGCHandle(colorLoadSA), GCHandledObjects.ArrayToGCHandle(colorStoreSA), depthLoad, depthStore);
+	    }
+
+        public static void Graphics_CUSTOM_Internal_SetMRTSimple(object colorSA, IntPtr depth, int mip, int face, int depthSlice) {
+            PInvokeCalls.Graphics_CUSTOM_Internal_SetMRTSimple(GCHandledObjects.ArrayToGCHandle(colorSA), depth, mip, face, depthSlice);
+	    }
+
+		public static unsafe void WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(object self, string scriptingDevice, int requestedWidth, int requestedHeight, int maxFramerate) {
+            fixed ( char* ptr2 = scriptingDevice ) {
+                long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
+                PInvokeCalls.WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(ptr, new IntPtr(ptr2), requestedWidth, requestedHeight, maxFramerate);
+                GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            }
+	    }
+
+        public static void CommandBuffer_CUSTOM_SetRenderTarget_Single(object self, IntPtr rt, int mipLevel, int cubemapFace, int depthSlice) {
+            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_Single(ptr, rt, mipLevel, cubemapFace, depthSlice);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+	    }
+
+        public static void Graphics_CUSTOM_Internal_SetRandomWriteTargetBuffer(int index, object uav, bool preserveCounterValue) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(uav);
+            PInvokeCalls.Graphics_CUSTOM_Internal_SetRandomWriteTargetBuffer(index, ptr2, preserveCounterValue);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+	    }
+
+        public static bool GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(object planes, IntPtr bounds) {
+            return PInvokeCalls.GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(GCHandledObjects.ArrayToGCHandle(planes), bounds);
+	    }
+
+        public static bool Collider2D_CUSTOM_INTERNAL_CALL_OverlapPoint(object self, IntPtr point) {
+            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            bool ret = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_OverlapPoint(ptr, point);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            return ret;
+	    }
+
+        public static bool VideoCapture_CUSTOM_IsRecording_Internal(object self, IntPtr videoCaptureObj) {
+            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            bool ret = PInvokeCalls.VideoCapture_CUSTOM_IsRecording_Internal(ptr, videoCaptureObj);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            return ret;
+	    }
+
+        public static bool GestureRecognizer_CUSTOM_Internal_IsCapturingGestures(object self, IntPtr recognizer) {
+            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            bool ret = PInvokeCalls.GestureRecognizer_CUSTOM_Internal_IsCapturingGestures(ptr, recognizer);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            return ret;
+	    }
+
+        public unsafe static object Screen_Get_Custom_PropCurrentResolution() {
+            Resolution ret;
+            PInvokeCalls.Screen_Get_Custom_PropCurrentResolution(new IntPtr(&ret));
+            return ret;
+	    }
+
+        public static void Screen_CUSTOM_SetResolution(int width, int height, bool fullscreen, int preferredRefreshRate) {
+            PInvokeCalls.Screen_CUSTOM_SetResolution(width, height, fullscreen, preferredRefreshRate);
+	    }
+
+        public static void GL_CUSTOM_Vertex3(float x, float y, float z) {
+            PInvokeCalls.GL_CUSTOM_Vertex3(x, y, z);
+	    }
+
+        public static void GL_CUSTOM_TexCoord3(float x, float y, float z) {
+            PInvokeCalls.GL_CUSTOM_TexCoord3(x, y, z);
+	    }
+
+        public static void GL_CUSTOM_TexCoord2(float x, float y) {
+            PInvokeCalls.GL_CUSTOM_TexCoord2(x, y);
+	    }
+
+        public static void GL_CUSTOM_MultiTexCoord2(int unit, float x, float y) {
+            PInvokeCalls.GL_CUSTOM_MultiTexCoord2(unit, x, y);
+	    }
+
+        public static void GL_CUSTOM_MultiTexCoord3(int unit, float x, float y, float z) {
+            PInvokeCalls.GL_CUSTOM_MultiTexCoord3(unit, x, y, z);
+	    }
+
+        public static void GL_CUSTOM_LoadPixelMatrixArgs(float left, float right, float bottom, float top) {
+            PInvokeCalls.GL_CUSTOM_LoadPixelMatrixArgs(left, right, bottom, top);
+	    }
+
+        public static void GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrix(IntPtr proj, bool renderIntoTexture, IntPtr paramValue) {
+            PInvokeCalls.GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrix(proj, renderIntoTexture, paramValue);
+	    }
+
+        public static void GL_CUSTOM_INTERNAL_CALL_Internal_Clear(bool clearDepth, bool clearColor, IntPtr backgroundColor, float depth) {
+            PInvokeCalls.GL_CUSTOM_INTERNAL_CALL_Internal_Clear(clearDepth, clearColor, backgroundColor, depth);
+	    }
+
+        public static void GL_CUSTOM_ClearWithSkybox(bool clearDepth, object camera) {
+            PInvokeCalls.GL_CUSTOM_ClearWithSkybox(clearDepth, camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : IntPtr.Zero);
+	    }
+
+        public static unsafe object StaticBatchingUtility_CUSTOM_InternalCombineVertices(object meshes, string meshName) {
+            fixed ( char* ptr3 = meshName ) {
+                return GCHandledObjects.GCHandleToObject(PInvokeCalls.StaticBatchingUtility_CUSTOM_InternalCombineVertices(GCHandledObjects.ArrayToGCHandle(meshes), new IntPtr(ptr3)));
+            }
+	    }
+
+        public static bool GUIElement_CUSTOM_INTERNAL_CALL_HitTest(object self, IntPtr screenPosition, object camera) {
+            return PInvokeCalls.GUIElement_CUSTOM_INTERNAL_CALL_HitTest(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, screenPosition, camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : IntPtr.Zero);
+	    }
+
+        public static bool Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRay(IntPtr ray, IntPtr bounds, IntPtr distance) {
+            return PInvokeCalls.Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRay(ray, bounds, distance);
+	    }
+
+        public static bool RectTransformUtility_CUSTOM_INTERNAL_CALL_RectangleContainsScreenPoint(object rect, IntPtr screenPoint, object cam) {
+            return PInvokeCalls.RectTransformUtility_CUSTOM_INTERNAL_CALL_RectangleContainsScreenPoint(rect != null ? ((UnityEngine.Object)rect).m_CachedPtr : IntPtr.Zero, screenPoint, cam != null ? ((UnityEngine.Object)cam).m_CachedPtr : IntPtr.Zero);
+	    }
+
+        public static unsafe bool WorldAnchorTransferBatch_CUSTOM_AddWorldAnchor_Internal(IntPtr context, string id, object anchor) {
+            fixed ( char* ptr2 = id ) {
+                return PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_AddWorldAnchor_Internal(context, new IntPtr(ptr2), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
+            }
+	    }
+
+        public static unsafe bool WorldAnchorTransferBatch_CUSTOM_LoadAnchor_Internal(IntPtr context, string id, object anchor) {
+            fixed ( char* ptr2 = id ) {
+                return PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_LoadAnchor_Internal(context, new IntPtr(ptr2), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
+            }
+	    }
+
+        public static unsafe bool WorldAnchorStore_CUSTOM_Save_Internal(IntPtr context, string id, object anchor) {
+            fixed ( char* ptr2 = id ) {
+                return PInvokeCalls.WorldAnchorStore_CUSTOM_Save_Internal(context, new IntPtr(ptr2), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
+            }
+	    }
+
+        public static unsafe bool WorldAnchorStore_CUSTOM_Load_Internal(IntPtr context, string id, object anchor) {
+            fixed ( char* ptr2 = id ) {
+                return PInvokeCalls.WorldAnchorStore_CUSTOM_Load_Internal(context, new IntPtr(ptr2), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
+            }
+	    }
+
+        public static unsafe bool AudioMixer_CUSTOM_GetFloat(object self, string name, IntPtr paramValue) {
+            fixed ( char* ptr4 = name ) {
+                return PInvokeCalls.AudioMixer_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(ptr4), paramValue);
+            }
+	    }
+
+        public static bool NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(object self, IntPtr targetPosition, IntPtr hit) {
+            return PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, targetPosition, hit);
+	    }
+
+        public static unsafe bool Handheld_CUSTOM_INTERNAL_CALL_PlayFullScreenMovie(string path, IntPtr bgColor, int controlMode, int scalingMode) {
+            fixed ( char* ptr2 = path ) {
+                return PInvokeCalls.Handheld_CUSTOM_INTERNAL_CALL_PlayFullScreenMovie(new IntPtr(ptr2), bgColor, controlMode, scalingMode);
+            }
+	    }
+
+        public static bool Playables_CUSTOM_INTERNAL_CALL_ConnectInternal(IntPtr source, IntPtr target, int sourceOutputPort, int targetInputPort) {
+            return PInvokeCalls.Playables_CUSTOM_INTERNAL_CALL_ConnectInternal(source, target, sourceOutputPort, targetInputPort);
+	    }
+
+        public static bool AnimatorControllerPlayable_CUSTOM_HasStateInternal(IntPtr self, IntPtr that, int layerIndex, int stateID) {
+            return PInvokeCalls.AnimatorControllerPlayable_CUSTOM_HasStateInternal(self, that, layerIndex, stateID);
+	    }
+
+        public static unsafe void TouchScreenKeyboard_CUSTOM_TouchScreenKeyboard_InternalConstructorHelper(object self, IntPtr arguments, string text, string textPlaceholder) {
+            fixed ( char* ptr2 = text ) {
+                fixed ( char* ptr4 = textPlaceholder ) {
+                    long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
+                    PInvokeCalls.TouchScreenKeyboard_CUSTOM_TouchScreenKeyboard_InternalConstructorHelper(ptr, arguments, new IntPtr(ptr2), new IntPtr(ptr4));
+                    GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+                }
+            }
+	    }
+
+        public static void SurfaceObserver_CUSTOM_INTERNAL_CALL_Internal_SetVolumeAsAxisAlignedBox(object self, IntPtr observer, IntPtr origin, IntPtr extents) {
+            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.SurfaceObserver_CUSTOM_INTERNAL_CALL_Internal_SetVolumeAsAxisAlignedBox(ptr, observer, origin, extents);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+	    }
+
+        public static string TouchScreenKeyboard_Get_Custom_PropText(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.TouchScreenKeyboard_Get_Custom_PropText(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string Ping_Get_Custom_PropIp(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.Ping_Get_Custom_PropIp(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string WWW_Get_Custom_PropResponseHeadersString(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.WWW_Get_Custom_PropResponseHeadersString(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string WWW_Get_Custom_PropUrl(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.WWW_Get_Custom_PropUrl(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string AnimationState_Get_Custom_PropName(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.AnimationState_Get_Custom_PropName(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string Event_Get_Custom_PropCommandName(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.Event_Get_Custom_PropCommandName(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string GUIStyle_Get_Custom_PropName(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.GUIStyle_Get_Custom_PropName(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string UnityWebRequest_CUSTOM_InternalGetCustomMethod(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.UnityWebRequest_CUSTOM_InternalGetCustomMethod(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string UnityWebRequest_Get_Custom_PropError(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.UnityWebRequest_Get_Custom_PropError(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string UnityWebRequest_CUSTOM_InternalGetUrl(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.UnityWebRequest_CUSTOM_InternalGetUrl(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string UploadHandlerRaw_CUSTOM_InternalGetContentType(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.UploadHandlerRaw_CUSTOM_InternalGetContentType(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string DownloadHandlerBuffer_CUSTOM_InternalGetText(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.DownloadHandlerBuffer_CUSTOM_InternalGetText(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string Sampler_Get_Custom_PropName(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.Sampler_Get_Custom_PropName(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string CommandBuffer_Get_Custom_PropName(object self) {
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.CommandBuffer_Get_Custom_PropName(ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static void Gyroscope_CUSTOM_setUpdateInterval_Internal(int idx, float interval) {
+            PInvokeCalls.Gyroscope_CUSTOM_setUpdateInterval_Internal(idx, interval);
+	    }
+
+        public static void Shader_CUSTOM_SetGlobalFloat(int nameID, float paramValue) {
+            PInvokeCalls.Shader_CUSTOM_SetGlobalFloat(nameID, paramValue);
+	    }
+
+        public static void NavMesh_CUSTOM_SetLayerCost(int layer, float cost) {
+            PInvokeCalls.NavMesh_CUSTOM_SetLayerCost(layer, cost);
+	    }
+
+        public static void NavMesh_CUSTOM_SetAreaCost(int areaIndex, float cost) {
+            PInvokeCalls.NavMesh_CUSTOM_SetAreaCost(areaIndex, cost);
+	    }
+
+        public unsafe static object LocationService_Get_Custom_PropLastData(object self) {
+            LocationInfo ret;
+            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.LocationService_Get_Custom_PropLastData(new IntPtr(&ret), ptr2);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            return ret;
+	    }
+
+        public static void LocationService_CUSTOM_Start(object self, float desiredAccuracyInMeters, float updateDistanceInMeters) {
+            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.LocationService_CUSTOM_Start(ptr, desiredAccuracyInMeters, updateDistanceInMeters);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+	    }
+
+        public static double Compass_Get_Custom_PropTimestamp(object self) {
+            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            double ret = PInvokeCalls.Compass_Get_Custom_PropTimestamp(ptr);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            return ret;
+	    }
+
+        public static double DirectorPlayer_CUSTOM_GetTime(object self) {
+            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            double ret = PInvokeCalls.DirectorPlayer_CUSTOM_GetTime(ptr);
+            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            return ret;
+	    }
+
+        public static string LayerMask_CUSTOM_LayerToName(int layer) {
+            string str = PInvokeCalls.LayerMask_CUSTOM_LayerToName(layer);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string SortingLayer_CUSTOM_IDToName(int id) {
+            string str = PInvokeCalls.SortingLayer_CUSTOM_IDToName(id);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string UnityAdsSettings_CUSTOM_GetGameId(int platform) {
+            string str = PInvokeCalls.UnityAdsSettings_CUSTOM_GetGameId(platform);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string Tile_CUSTOM_GetTemplate(int templ) {
+            string str = PInvokeCalls.Tile_CUSTOM_GetTemplate(templ);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string Toast_CUSTOM_GetTemplate(int templ) {
+            string str = PInvokeCalls.Toast_CUSTOM_GetTemplate(templ);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string Toast_CUSTOM_GetArguments(int id) {
+            string str = PInvokeCalls.Toast_CUSTOM_GetArguments(id);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string Scene_CUSTOM_GetPathInternal(int sceneHandle) {
+            string str = PInvokeCalls.Scene_CUSTOM_GetPathInternal(sceneHandle);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string Scene_CUSTOM_GetNameInternal(int sceneHandle) {
+            string str = PInvokeCalls.Scene_CUSTOM_GetNameInternal(sceneHandle);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static string SceneUtility_CUSTOM_GetScenePathByBuildIndex(int buildIndex) {
+            string str = PInvokeCalls.SceneUtility_CUSTOM_GetScenePathByBuildIndex(buildIndex);
+            if ( str != null ) {
+                return str;
+            }
+            return "";
+	    }
+
+        public static object Light_CUSTOM_GetLights(int type, int layer) {
+            return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Light_CUSTOM_GetLights(type, layer));
+	    }
+
+        public static object VideoCapture_CUSTOM_GetSupportedFrameRatesForResolution_Internal(int resolutionWidth, int resolutionHeight) {
+            return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.VideoCapture_CUSTOM_GetSupportedFrameRatesForResolution_Internal(resolutionWidth, resolutionHeight));
+	    }
+
+        public static void Vector3_CUSTOM_INTERNAL_CALL_Slerp(IntPtr a, IntPtr b, float t, IntPtr paramValue) {
+            PInvokeCalls.Vector3_CUSTOM_INTERNAL_CALL_Slerp(a, b, t, paramValue);
+	    }
+
+        public static void Vector3_CUSTOM_INTERNAL_CALL_SlerpUnclamped(IntPtr a, IntPtr b, float t, IntPtr paramValue) {
+            PInvokeCalls.Vector3_CUSTOM_INTERNAL_CALL_SlerpUnclamped(a, b, t, paramValue);
+	    }
+
+        public static void Quaternion_CUSTOM_INTERNAL_CALL_Slerp(IntPtr a, IntPtr b, float t, IntPtr paramValue) {
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_Slerp(a, b, t, paramValue);
+	    }
+
+        public static void Quaternion_CUSTOM_INTERNAL_CALL_SlerpUnclamped(IntPtr a, IntPtr b, float t, IntPtr paramValue) {
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_SlerpUnclamped(a, b, t, paramValue);
+	    }
+
+        public static void Quaternion_CUSTOM_INTERNAL_CALL_Lerp(IntPtr a, IntPtr b, float t, IntPtr paramValue) {
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_Lerp(a, b, t, paramValue);
+	    }
+
+        public static void Quaternion_CUSTOM_INTERNAL_CALL_LerpUnclamped(IntPtr a, IntPtr b, float t, IntPtr paramValue) {
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_LerpUnclamped(a, b, t, paramValue);
+	    }
+
+        public static void Vector3_CUSTOM_INTERNAL_CALL_RotateTowards(IntPtr current, IntPtr target, float maxRadiansDelta, float maxMagnitudeDelta, IntPtr paramValue) {
+            PInvokeCalls.Vector3_CUSTOM_INTERNAL_CALL_RotateTowards(current, target, maxRadiansDelta, maxMagnitudeDelta, paramValue);
+	    }
+
+        public static void Quaternion_CUSTOM_INTERNAL_CALL_AngleAxis(float angle, IntPtr axis, IntPtr paramValue) {
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_AngleAxis(angle, axis, paramValue);
+	    }
+
+        public static void Quaternion_CUSTOM_INTERNAL_CALL_AxisAngle(IntPtr axis, float angle, IntPtr paramValue) {
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_AxisAngle(axis, angle, paramValue);
+	    }
+
+        public static void Joint2D_CUSTOM_Joint2D_CUSTOM_INTERNAL_GetReactionForce(object joint, float timeStep, IntPtr paramValue) {
+            PInvokeCalls.Joint2D_CUSTOM_Joint2D_CUSTOM_INTERNAL_GetReactionForce(joint != null ? ((UnityEngine.Object)joint).m_CachedPtr : IntPtr.Zero, timeStep, paramValue);
+	    }
+	}
+}
