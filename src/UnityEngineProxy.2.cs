@@ -13,6 +13,7 @@ namespace UnityEngineProxy {
         public static void Graphics_CUSTOM_Internal_DrawMeshInstanced(object mesh, int submeshIndex, object material, object matrices, int count, object properties, int castShadows, bool receiveShadows, int layer, object camera) {
             long ptr4 = GCHandledObjects.ObjectToGCHandleRetain(properties);
             PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshInstanced(mesh != null ? ((UnityEngine.Object)mesh).m_CachedPtr : IntPtr.Zero, submeshIndex, material != null ? ((UnityEngine.Object)material).m_CachedPtr : IntPtr.Zero, GCHandledObjects.ArrayToGCHandle(matrices), count, ptr4, castShadows, receiveShadows, layer, camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : IntPtr.Zero);
+            GC.KeepAlive(matrices);
             GCHandledObjects.FreeRetainedGCHandledObject(ptr4);
 	    }
 
@@ -22,6 +23,7 @@ namespace UnityEngineProxy {
 
         public static void Graphics_CUSTOM_Internal_BlitMultiTap(object source, object dest, object mat, object offsets) {
             PInvokeCalls.Graphics_CUSTOM_Internal_BlitMultiTap(source != null ? ((UnityEngine.Object)source).m_CachedPtr : IntPtr.Zero, dest != null ? ((UnityEngine.Object)dest).m_CachedPtr : IntPtr.Zero, mat != null ? ((UnityEngine.Object)mat).m_CachedPtr : IntPtr.Zero, GCHandledObjects.ArrayToGCHandle(offsets));
+            GC.KeepAlive(offsets);
 	    }
 
         public static void Graphics_CUSTOM_CopyTexture_Slice(object src, int srcElement, int srcMip, object dst, int dstElement, int dstMip) {
@@ -38,10 +40,14 @@ namespace UnityEngineProxy {
 
         public static void Graphics_CUSTOM_Internal_SetMRTFullSetup(object colorSA, IntPtr depth, int mip, int face, int depthSlice, object colorLoadSA, object colorStoreSA, int depthLoad, int depthStore) {
             PInvokeCalls.Graphics_CUSTOM_Internal_SetMRTFullSetup(GCHandledObjects.ArrayToGCHandle(colorSA), depth, mip, face, depthSlice, GCHandledObjects.ArrayToGCHandle(colorLoadSA), GCHandledObjects.ArrayToGCHandle(colorStoreSA), depthLoad, depthStore);
+            GC.KeepAlive(colorSA);
+            GC.KeepAlive(colorLoadSA);
+            GC.KeepAlive(colorStoreSA);
 	    }
 
         public static void Graphics_CUSTOM_Internal_SetMRTSimple(object colorSA, IntPtr depth, int mip, int face, int depthSlice) {
             PInvokeCalls.Graphics_CUSTOM_Internal_SetMRTSimple(GCHandledObjects.ArrayToGCHandle(colorSA), depth, mip, face, depthSlice);
+            GC.KeepAlive(colorSA);
 	    }
 
 		public static unsafe void WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(object self, string scriptingDevice, int requestedWidth, int requestedHeight, int maxFramerate) {
@@ -65,7 +71,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static bool GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(object planes, IntPtr bounds) {
-            return PInvokeCalls.GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(GCHandledObjects.ArrayToGCHandle(planes), bounds);
+            bool ret = PInvokeCalls.GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(GCHandledObjects.ArrayToGCHandle(planes), bounds);
+            GC.KeepAlive(planes);
+            return ret;
 	    }
 
         public static bool Collider2D_CUSTOM_INTERNAL_CALL_OverlapPoint(object self, IntPtr point) {
@@ -137,7 +145,9 @@ namespace UnityEngineProxy {
 
         public static unsafe object StaticBatchingUtility_CUSTOM_InternalCombineVertices(object meshes, string meshName) {
             fixed ( char* ptr3 = meshName ) {
-                return GCHandledObjects.GCHandleToObject(PInvokeCalls.StaticBatchingUtility_CUSTOM_InternalCombineVertices(GCHandledObjects.ArrayToGCHandle(meshes), new IntPtr(ptr3)));
+                object ret = GCHandledObjects.GCHandleToObject(PInvokeCalls.StaticBatchingUtility_CUSTOM_InternalCombineVertices(GCHandledObjects.ArrayToGCHandle(meshes), new IntPtr(ptr3)));
+                GC.KeepAlive(meshes);
+                return ret;
             }
 	    }
 

@@ -107,6 +107,7 @@ namespace UnityEngineProxy
 		public static void Mesh_CUSTOM_SetArrayForChannelImpl(object self, int channel, int format, int dim, object values, int arraySize)
 		{
 			PInvokeCalls.Mesh_CUSTOM_SetArrayForChannelImpl(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, channel, format, dim, WinRTBridge.GCHandledObjects.ArrayToGCHandle(values), arraySize);
+			System.GC.KeepAlive(values);
 		}
 
 		public static object Mesh_CUSTOM_GetAllocArrayFromChannelImpl(object self, int channel, int format, int dim)
@@ -127,26 +128,31 @@ namespace UnityEngineProxy
 		public static void Mesh_CUSTOM_GetArrayFromChannelImpl(object self, int channel, int format, int dim, object values)
 		{
 			PInvokeCalls.Mesh_CUSTOM_GetArrayFromChannelImpl(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, channel, format, dim, WinRTBridge.GCHandledObjects.ArrayToGCHandle(values));
+			System.GC.KeepAlive(values);
 		}
 
 		public static void SparseTexture_CUSTOM_UpdateTile(object self, int tileX, int tileY, int miplevel, object data)
 		{
 			PInvokeCalls.SparseTexture_CUSTOM_UpdateTile(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, tileX, tileY, miplevel, WinRTBridge.GCHandledObjects.ArrayToGCHandle(data));
+			System.GC.KeepAlive(data);
 		}
 
 		public static void SparseTexture_CUSTOM_UpdateTileRaw(object self, int tileX, int tileY, int miplevel, object data)
 		{
 			PInvokeCalls.SparseTexture_CUSTOM_UpdateTileRaw(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, tileX, tileY, miplevel, WinRTBridge.GCHandledObjects.ArrayToGCHandle(data));
+			System.GC.KeepAlive(data);
 		}
 
 		public static void Mesh_CUSTOM_SetTrianglesImpl(object self, int submesh, object triangles, int arraySize, bool calculateBounds)
 		{
 			PInvokeCalls.Mesh_CUSTOM_SetTrianglesImpl(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, submesh, WinRTBridge.GCHandledObjects.ArrayToGCHandle(triangles), arraySize, calculateBounds);
+			System.GC.KeepAlive(triangles);
 		}
 
 		public static void Mesh_CUSTOM_SetIndicesImpl(object self, int submesh, int topology, object indices, int arraySize, bool calculateBounds)
 		{
 			PInvokeCalls.Mesh_CUSTOM_SetIndicesImpl(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, submesh, topology, WinRTBridge.GCHandledObjects.ArrayToGCHandle(indices), arraySize, calculateBounds);
+			System.GC.KeepAlive(indices);
 		}
 
 		public static string Mesh_CUSTOM_GetBlendShapeName(object self, int shapeIndex)
@@ -198,6 +204,9 @@ namespace UnityEngineProxy
 		public static void Mesh_CUSTOM_GetBlendShapeFrameVertices(object self, int shapeIndex, int frameIndex, object deltaVertices, object deltaNormals, object deltaTangents)
 		{
 			PInvokeCalls.Mesh_CUSTOM_GetBlendShapeFrameVertices(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, shapeIndex, frameIndex, WinRTBridge.GCHandledObjects.ArrayToGCHandle(deltaVertices), WinRTBridge.GCHandledObjects.ArrayToGCHandle(deltaNormals), WinRTBridge.GCHandledObjects.ArrayToGCHandle(deltaTangents));
+			System.GC.KeepAlive(deltaVertices);
+			System.GC.KeepAlive(deltaNormals);
+			System.GC.KeepAlive(deltaTangents);
 		}
 
 		public static unsafe void Mesh_CUSTOM_AddBlendShapeFrame(object self, string shapeName, float frameWeight, object deltaVertices, object deltaNormals, object deltaTangents)
@@ -205,12 +214,16 @@ namespace UnityEngineProxy
 			fixed (char *__shapeName_native = shapeName)
 			{
 				PInvokeCalls.Mesh_CUSTOM_AddBlendShapeFrame(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, (System.IntPtr)__shapeName_native, frameWeight, WinRTBridge.GCHandledObjects.ArrayToGCHandle(deltaVertices), WinRTBridge.GCHandledObjects.ArrayToGCHandle(deltaNormals), WinRTBridge.GCHandledObjects.ArrayToGCHandle(deltaTangents));
+				System.GC.KeepAlive(deltaVertices);
+				System.GC.KeepAlive(deltaNormals);
+				System.GC.KeepAlive(deltaTangents);
 			}
 		}
 
 		public static void Mesh_CUSTOM_CombineMeshes(object self, object combine, bool mergeSubMeshes, bool useMatrices)
 		{
 			PInvokeCalls.Mesh_CUSTOM_CombineMeshes(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, WinRTBridge.GCHandledObjects.ArrayToGCHandle(combine), mergeSubMeshes, useMatrices);
+			System.GC.KeepAlive(combine);
 		}
 
 		public static unsafe void MonoBehaviour_CUSTOM_InvokeRepeating(object self, string methodName, float time, float repeatRate)
@@ -240,7 +253,9 @@ namespace UnityEngineProxy
 
 		public static object WebCamTexture_CUSTOM_GetPixels32(object self, object colors)
 		{
-			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.WebCamTexture_CUSTOM_GetPixels32(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, WinRTBridge.GCHandledObjects.ArrayToGCHandle(colors)));
+			object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.WebCamTexture_CUSTOM_GetPixels32(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, WinRTBridge.GCHandledObjects.ArrayToGCHandle(colors)));
+			System.GC.KeepAlive(colors);
+			return returnValue;
 		}
 
 		public static object AvatarBuilder_CUSTOM_BuildHumanAvatarWinRT(object go, object monoHumanDescriptionObject)
@@ -352,16 +367,19 @@ namespace UnityEngineProxy
 		public static void Shader_CUSTOM_SetGlobalFloatArray(int nameID, object values)
 		{
 			PInvokeCalls.Shader_CUSTOM_SetGlobalFloatArray(nameID, WinRTBridge.GCHandledObjects.ArrayToGCHandle(values));
+			System.GC.KeepAlive(values);
 		}
 
 		public static void Shader_CUSTOM_SetGlobalVectorArray(int nameID, object values)
 		{
 			PInvokeCalls.Shader_CUSTOM_SetGlobalVectorArray(nameID, WinRTBridge.GCHandledObjects.ArrayToGCHandle(values));
+			System.GC.KeepAlive(values);
 		}
 
 		public static void Shader_CUSTOM_SetGlobalMatrixArray(int nameID, object values)
 		{
 			PInvokeCalls.Shader_CUSTOM_SetGlobalMatrixArray(nameID, WinRTBridge.GCHandledObjects.ArrayToGCHandle(values));
+			System.GC.KeepAlive(values);
 		}
 
 		public static void Scene_CUSTOM_GetRootGameObjectsInternal(int sceneHandle, object resultRootList)
@@ -388,17 +406,23 @@ namespace UnityEngineProxy
 
 		public static bool ShaderVariantCollection_CUSTOM_AddInternal(object self, object shader, int passType, object keywords)
 		{
-			return PInvokeCalls.ShaderVariantCollection_CUSTOM_AddInternal(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, ((UnityEngine.Object)shader)?.m_CachedPtr ?? System.IntPtr.Zero, passType, WinRTBridge.GCHandledObjects.ArrayToGCHandle(keywords));
+			bool returnValue = PInvokeCalls.ShaderVariantCollection_CUSTOM_AddInternal(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, ((UnityEngine.Object)shader)?.m_CachedPtr ?? System.IntPtr.Zero, passType, WinRTBridge.GCHandledObjects.ArrayToGCHandle(keywords));
+			System.GC.KeepAlive(keywords);
+			return returnValue;
 		}
 
 		public static bool ShaderVariantCollection_CUSTOM_RemoveInternal(object self, object shader, int passType, object keywords)
 		{
-			return PInvokeCalls.ShaderVariantCollection_CUSTOM_RemoveInternal(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, ((UnityEngine.Object)shader)?.m_CachedPtr ?? System.IntPtr.Zero, passType, WinRTBridge.GCHandledObjects.ArrayToGCHandle(keywords));
+			bool returnValue = PInvokeCalls.ShaderVariantCollection_CUSTOM_RemoveInternal(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, ((UnityEngine.Object)shader)?.m_CachedPtr ?? System.IntPtr.Zero, passType, WinRTBridge.GCHandledObjects.ArrayToGCHandle(keywords));
+			System.GC.KeepAlive(keywords);
+			return returnValue;
 		}
 
 		public static bool ShaderVariantCollection_CUSTOM_ContainsInternal(object self, object shader, int passType, object keywords)
 		{
-			return PInvokeCalls.ShaderVariantCollection_CUSTOM_ContainsInternal(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, ((UnityEngine.Object)shader)?.m_CachedPtr ?? System.IntPtr.Zero, passType, WinRTBridge.GCHandledObjects.ArrayToGCHandle(keywords));
+			bool returnValue = PInvokeCalls.ShaderVariantCollection_CUSTOM_ContainsInternal(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, ((UnityEngine.Object)shader)?.m_CachedPtr ?? System.IntPtr.Zero, passType, WinRTBridge.GCHandledObjects.ArrayToGCHandle(keywords));
+			System.GC.KeepAlive(keywords);
+			return returnValue;
 		}
 
 		public static bool NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(System.IntPtr sourcePosition, System.IntPtr targetPosition, int areaMask, object path)
@@ -417,6 +441,8 @@ namespace UnityEngineProxy
 		public static void Sprite_CUSTOM_OverrideGeometry(object self, object vertices, object triangles)
 		{
 			PInvokeCalls.Sprite_CUSTOM_OverrideGeometry(((UnityEngine.Object)self)?.m_CachedPtr ?? System.IntPtr.Zero, WinRTBridge.GCHandledObjects.ArrayToGCHandle(vertices), WinRTBridge.GCHandledObjects.ArrayToGCHandle(triangles));
+			System.GC.KeepAlive(vertices);
+			System.GC.KeepAlive(triangles);
 		}
 
 		public static void WorldAnchorTransferBatch_CUSTOM_ExportAsync_Internal(System.IntPtr transferBatch, object onDataAvailable, object onComplete)

@@ -30,6 +30,7 @@ namespace UnityEngineProxy
 		public static void AndroidJNI_CUSTOM_INTERNAL_CALL_NewObject(IntPtr clazz, IntPtr methodID, object args, IntPtr paramValue)
 		{
 			PInvokeCalls.AndroidJNI_CUSTOM_INTERNAL_CALL_NewObject(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args), paramValue);
+			GC.KeepAlive(args);
 		}
 
 		public static string AndroidJNI_CUSTOM_GetStringUTFChars(IntPtr str)
@@ -42,115 +43,153 @@ namespace UnityEngineProxy
 		public static void AndroidJNI_CUSTOM_INTERNAL_CALL_CallObjectMethod(IntPtr obj, IntPtr methodID, object args, IntPtr paramValue)
 		{
 			PInvokeCalls.AndroidJNI_CUSTOM_INTERNAL_CALL_CallObjectMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args), paramValue);
+			GC.KeepAlive(args);
 		}
 
 		public static string AndroidJNI_CUSTOM_CallStringMethod(IntPtr obj, IntPtr methodID, object args)
 		{
 			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallStringMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
 			if (proxyInvokeReturnValue == null) return "";
 			return proxyInvokeReturnValue;
 		}
 
 		public static int AndroidJNI_CUSTOM_CallIntMethod(IntPtr obj, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallIntMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallIntMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static bool AndroidJNI_CUSTOM_CallBooleanMethod(IntPtr obj, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallBooleanMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallBooleanMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static short AndroidJNI_CUSTOM_CallShortMethod(IntPtr obj, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallShortMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallShortMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static byte AndroidJNI_CUSTOM_CallByteMethod(IntPtr obj, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallByteMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallByteMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static char AndroidJNI_CUSTOM_CallCharMethod(IntPtr obj, IntPtr methodID, object args)
 		{
-			return (char)PInvokeCalls.AndroidJNI_CUSTOM_CallCharMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = (char)PInvokeCalls.AndroidJNI_CUSTOM_CallCharMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static float AndroidJNI_CUSTOM_CallFloatMethod(IntPtr obj, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallFloatMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallFloatMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static double AndroidJNI_CUSTOM_CallDoubleMethod(IntPtr obj, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallDoubleMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallDoubleMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static long AndroidJNI_CUSTOM_CallLongMethod(IntPtr obj, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallLongMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallLongMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static void AndroidJNI_CUSTOM_CallVoidMethod(IntPtr obj, IntPtr methodID, object args)
 		{
 			PInvokeCalls.AndroidJNI_CUSTOM_CallVoidMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
 		}
 
 		public static void AndroidJNI_CUSTOM_INTERNAL_CALL_CallStaticObjectMethod(IntPtr clazz, IntPtr methodID, object args, IntPtr paramValue)
 		{
 			PInvokeCalls.AndroidJNI_CUSTOM_INTERNAL_CALL_CallStaticObjectMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args), paramValue);
+			GC.KeepAlive(args);
 		}
 
 		public static string AndroidJNI_CUSTOM_CallStaticStringMethod(IntPtr clazz, IntPtr methodID, object args)
 		{
 			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallStaticStringMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
 			if (proxyInvokeReturnValue == null) return "";
 			return proxyInvokeReturnValue;
 		}
 
 		public static int AndroidJNI_CUSTOM_CallStaticIntMethod(IntPtr clazz, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallStaticIntMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallStaticIntMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static bool AndroidJNI_CUSTOM_CallStaticBooleanMethod(IntPtr clazz, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallStaticBooleanMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallStaticBooleanMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static short AndroidJNI_CUSTOM_CallStaticShortMethod(IntPtr clazz, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallStaticShortMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallStaticShortMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static byte AndroidJNI_CUSTOM_CallStaticByteMethod(IntPtr clazz, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallStaticByteMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallStaticByteMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static char AndroidJNI_CUSTOM_CallStaticCharMethod(IntPtr clazz, IntPtr methodID, object args)
 		{
-			return (char)PInvokeCalls.AndroidJNI_CUSTOM_CallStaticCharMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = (char)PInvokeCalls.AndroidJNI_CUSTOM_CallStaticCharMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static float AndroidJNI_CUSTOM_CallStaticFloatMethod(IntPtr clazz, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallStaticFloatMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallStaticFloatMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static double AndroidJNI_CUSTOM_CallStaticDoubleMethod(IntPtr clazz, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallStaticDoubleMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallStaticDoubleMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static long AndroidJNI_CUSTOM_CallStaticLongMethod(IntPtr clazz, IntPtr methodID, object args)
 		{
-			return PInvokeCalls.AndroidJNI_CUSTOM_CallStaticLongMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			var proxyInvokeReturnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallStaticLongMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
+			return proxyInvokeReturnValue;
 		}
 
 		public static void AndroidJNI_CUSTOM_CallStaticVoidMethod(IntPtr clazz, IntPtr methodID, object args)
 		{
 			PInvokeCalls.AndroidJNI_CUSTOM_CallStaticVoidMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args));
+			GC.KeepAlive(args);
 		}
 
 		public static unsafe void AndroidJNI_CUSTOM_INTERNAL_CALL_GetMethodID(IntPtr clazz, string name, string sig, IntPtr paramValue)
@@ -330,6 +369,7 @@ namespace UnityEngineProxy
 			fixed(char* nameOffsetPtr = name)
 			{
 				PInvokeCalls.ComputeShader_CUSTOM_Internal_SetFloats(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)nameOffsetPtr, GCHandledObjects.ArrayToGCHandle(values));
+				GC.KeepAlive(values);
 			}
 		}
 
@@ -338,6 +378,7 @@ namespace UnityEngineProxy
 			fixed(char* nameOffsetPtr = name)
 			{
 				PInvokeCalls.ComputeShader_CUSTOM_Internal_SetInts(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)nameOffsetPtr, GCHandledObjects.ArrayToGCHandle(values));
+				GC.KeepAlive(values);
 			}
 		}
 
@@ -434,6 +475,7 @@ namespace UnityEngineProxy
 		public static int ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEventsDeprecated(object ps, object go, object collisionEvents)
 		{
 			var proxyInvokeReturnValue = PInvokeCalls.ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEventsDeprecated(ps != null ? ((UnityEngine.Object)ps).m_CachedPtr : IntPtr.Zero, go != null ? ((UnityEngine.Object)go).m_CachedPtr : IntPtr.Zero, GCHandledObjects.ArrayToGCHandle(collisionEvents));
+			GC.KeepAlive(collisionEvents);
 			return proxyInvokeReturnValue;
 		}
 

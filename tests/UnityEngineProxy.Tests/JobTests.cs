@@ -182,6 +182,22 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
+        public void AndroidJni_ArgsThatOnlyTheCallHoldsLiveThroughIt()
+        {
+            object seen = null;
+            Engine.Answer("AndroidJNI_CUSTOM_CallCharMethod", call =>
+            {
+                GC.Collect();
+                seen = GCHandledObjects.GCHandleToObject(call.Args[2]);
+                return 'x';
+            });
+
+            InternalCalls.AndroidJNI_CUSTOM_CallCharMethod(IntPtr.Zero, IntPtr.Zero, new object[] { "arg" });
+
+            Assert.Equal(new object[] { "arg" }, seen);
+        }
+
+        [Fact]
         public void Math_PerlinNoiseIsTheEnginesValueAtThePoint()
         {
             Engine.Answer("Mathf_CUSTOM_PerlinNoise", call => call.Real(0) + call.Real(1));
