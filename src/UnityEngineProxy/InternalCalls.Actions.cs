@@ -4,8 +4,8 @@ namespace UnityEngineProxy
     {
         public static unsafe int AndroidJNI_CUSTOM_ThrowNew(global::System.IntPtr clazz, string message)
         {
-            fixed (char* reference_to_message_forLocalsED = message)
-                return InternalCalls.PInvokeCalls.AndroidJNI_CUSTOM_ThrowNew(clazz, ((global::System.IntPtr)reference_to_message_forLocalsED));
+            fixed (char* messageChars = message)
+                return InternalCalls.PInvokeCalls.AndroidJNI_CUSTOM_ThrowNew(clazz, ((global::System.IntPtr)messageChars));
         }
         public static int AndroidJNI_CUSTOM_GetIntField(global::System.IntPtr obj, global::System.IntPtr fieldID)
         {
@@ -21,13 +21,13 @@ namespace UnityEngineProxy
         }
         public static unsafe int ComputeShader_CUSTOM_FindKernel(object self, string name)
         {
-            fixed (char* reference_to_name_forLocalsED = name)
-                return InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)reference_to_name_forLocalsED));
+            fixed (char* nameChars = name)
+                return InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)nameChars));
         }
         public static unsafe int Mesh_CUSTOM_GetBlendShapeIndex(object self, string blendShapeName)
         {
-            fixed (char* reference_to_blendShapeName_forLocalsED = blendShapeName)
-                return InternalCalls.PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)reference_to_blendShapeName_forLocalsED));
+            fixed (char* blendShapeNameChars = blendShapeName)
+                return InternalCalls.PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)blendShapeNameChars));
         }
         public static int ReflectionProbe_CUSTOM_RenderProbe(object self, object targetTexture)
         {
@@ -35,13 +35,13 @@ namespace UnityEngineProxy
         }
         public static unsafe int Material_CUSTOM_FindPass(object self, string passName)
         {
-            fixed (char* reference_to_passName_forLocalsED = passName)
-                return InternalCalls.PInvokeCalls.Material_CUSTOM_FindPass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)reference_to_passName_forLocalsED));
+            fixed (char* passNameChars = passName)
+                return InternalCalls.PInvokeCalls.Material_CUSTOM_FindPass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)passNameChars));
         }
         public static unsafe int ProceduralMaterial_CUSTOM_GetProceduralEnum(object self, string inputName)
         {
-            fixed (char* reference_to_inputName_forLocalsED = inputName)
-                return InternalCalls.PInvokeCalls.ProceduralMaterial_CUSTOM_GetProceduralEnum(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)reference_to_inputName_forLocalsED));
+            fixed (char* inputNameChars = inputName)
+                return InternalCalls.PInvokeCalls.ProceduralMaterial_CUSTOM_GetProceduralEnum(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)inputNameChars));
         }
         public static int CharacterController_CUSTOM_INTERNAL_CALL_Move(object self, global::System.IntPtr motion)
         {
@@ -51,29 +51,29 @@ namespace UnityEngineProxy
         }
         public static unsafe int Animator_CUSTOM_GetLayerIndex(object self, string layerName)
         {
-            fixed (char* reference_to_layerName_forLocalsED = layerName)
-                return InternalCalls.PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)reference_to_layerName_forLocalsED));
+            fixed (char* layerNameChars = layerName)
+                return InternalCalls.PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)layerNameChars));
         }
         public static unsafe int Animator_CUSTOM_GetIntegerString(object self, string name)
         {
-            fixed (char* reference_to_name_forLocalsED = name)
-                return InternalCalls.PInvokeCalls.Animator_CUSTOM_GetIntegerString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)reference_to_name_forLocalsED));
+            fixed (char* nameChars = name)
+                return InternalCalls.PInvokeCalls.Animator_CUSTOM_GetIntegerString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, ((global::System.IntPtr)nameChars));
         }
         public static unsafe int Toast_CUSTOM_CreateToastImageAndText(string image, string text)
         {
-            fixed (char* reference_to_image_forLocalsED = image)
-                fixed (char* reference_to_text_forLocalsED = text)
-                    return InternalCalls.PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText(((global::System.IntPtr)reference_to_image_forLocalsED), ((global::System.IntPtr)reference_to_text_forLocalsED));
+            fixed (char* imageChars = image)
+                fixed (char* textChars = text)
+                    return InternalCalls.PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText(((global::System.IntPtr)imageChars), ((global::System.IntPtr)textChars));
         }
         public static unsafe int AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(global::System.IntPtr that, string layerName)
         {
-            fixed (char* reference_to_layerName_forLocalsED = layerName)
-                return InternalCalls.PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(that, ((global::System.IntPtr)reference_to_layerName_forLocalsED));
+            fixed (char* layerNameChars = layerName)
+                return InternalCalls.PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(that, ((global::System.IntPtr)layerNameChars));
         }
         public static unsafe int AnimatorControllerPlayable_CUSTOM_GetIntegerString(global::System.IntPtr that, string name)
         {
-            fixed (char* reference_to_name_forLocalsED = name)
-                return InternalCalls.PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetIntegerString(that, ((global::System.IntPtr)reference_to_name_forLocalsED));
+            fixed (char* nameChars = name)
+                return InternalCalls.PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetIntegerString(that, ((global::System.IntPtr)nameChars));
         }
         public static void AndroidJNI_CUSTOM_INTERNAL_CALL_ExceptionOccurred(global::System.IntPtr paramValue)
         {
@@ -83,8 +83,8 @@ namespace UnityEngineProxy
         }
         public static unsafe void AndroidJNI_CUSTOM_FatalError(string message)
         {
-            fixed (char* reference_to_message_forLocalsED = message)
-                InternalCalls.PInvokeCalls.AndroidJNI_CUSTOM_FatalError(((global::System.IntPtr)reference_to_message_forLocalsED));
+            fixed (char* messageChars = message)
+                InternalCalls.PInvokeCalls.AndroidJNI_CUSTOM_FatalError(((global::System.IntPtr)messageChars));
         }
         public static void AndroidJNI_CUSTOM_DeleteGlobalRef(global::System.IntPtr obj)
         {
@@ -104,13 +104,13 @@ namespace UnityEngineProxy
         }
         public static unsafe void Application_CUSTOM_Internal_ExternalCall(string script)
         {
-            fixed (char* reference_to_script_forLocalsED = script)
-                InternalCalls.PInvokeCalls.Application_CUSTOM_Internal_ExternalCall(((global::System.IntPtr)reference_to_script_forLocalsED));
+            fixed (char* scriptChars = script)
+                InternalCalls.PInvokeCalls.Application_CUSTOM_Internal_ExternalCall(((global::System.IntPtr)scriptChars));
         }
         public static unsafe void Application_CUSTOM_OpenURL(string url)
         {
-            fixed (char* reference_to_url_forLocalsED = url)
-                InternalCalls.PInvokeCalls.Application_CUSTOM_OpenURL(((global::System.IntPtr)reference_to_url_forLocalsED));
+            fixed (char* urlChars = url)
+                InternalCalls.PInvokeCalls.Application_CUSTOM_OpenURL(((global::System.IntPtr)urlChars));
         }
         public static void Camera_CUSTOM_INTERNAL_CALL_ResetWorldToCameraMatrix(object self)
         {
@@ -456,8 +456,8 @@ namespace UnityEngineProxy
         }
         public static unsafe void PlayerPrefs_CUSTOM_DeleteKey(string key)
         {
-            fixed (char* reference_to_key_forLocalsED = key)
-                InternalCalls.PInvokeCalls.PlayerPrefs_CUSTOM_DeleteKey(((global::System.IntPtr)reference_to_key_forLocalsED));
+            fixed (char* keyChars = key)
+                InternalCalls.PInvokeCalls.PlayerPrefs_CUSTOM_DeleteKey(((global::System.IntPtr)keyChars));
         }
         public static void Random_CUSTOM_INTERNAL_get_state(global::System.IntPtr paramValue)
         {
@@ -507,13 +507,13 @@ namespace UnityEngineProxy
         }
         public static unsafe void Shader_CUSTOM_EnableKeyword(string keyword)
         {
-            fixed (char* reference_to_keyword_forLocalsED = keyword)
-                InternalCalls.PInvokeCalls.Shader_CUSTOM_EnableKeyword(((global::System.IntPtr)reference_to_keyword_forLocalsED));
+            fixed (char* keywordChars = keyword)
+                InternalCalls.PInvokeCalls.Shader_CUSTOM_EnableKeyword(((global::System.IntPtr)keywordChars));
         }
         public static unsafe void Shader_CUSTOM_DisableKeyword(string keyword)
         {
-            fixed (char* reference_to_keyword_forLocalsED = keyword)
-                InternalCalls.PInvokeCalls.Shader_CUSTOM_DisableKeyword(((global::System.IntPtr)reference_to_keyword_forLocalsED));
+            fixed (char* keywordChars = keyword)
+                InternalCalls.PInvokeCalls.Shader_CUSTOM_DisableKeyword(((global::System.IntPtr)keywordChars));
         }
         public static void ShaderVariantCollection_CUSTOM_Clear(object self)
         {
