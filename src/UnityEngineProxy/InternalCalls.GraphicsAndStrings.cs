@@ -5,16 +5,16 @@ using WinRTBridge;
 namespace UnityEngineProxy {
 	public static partial class InternalCalls {
 	    public static void Graphics_CUSTOM_DrawProceduralIndirect(int topology, object bufferWithArgs, int argsOffset) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(bufferWithArgs);
-            PInvokeCalls.Graphics_CUSTOM_DrawProceduralIndirect(topology, ptr2, argsOffset);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long bufferWithArgsHandle = GCHandledObjects.ObjectToGCHandleRetain(bufferWithArgs);
+            PInvokeCalls.Graphics_CUSTOM_DrawProceduralIndirect(topology, bufferWithArgsHandle, argsOffset);
+            GCHandledObjects.FreeRetainedGCHandledObject(bufferWithArgsHandle);
 	    }
 
         public static void Graphics_CUSTOM_Internal_DrawMeshInstanced(object mesh, int submeshIndex, object material, object matrices, int count, object properties, int castShadows, bool receiveShadows, int layer, object camera) {
-            long ptr4 = GCHandledObjects.ObjectToGCHandleRetain(properties);
-            PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshInstanced(mesh != null ? ((UnityEngine.Object)mesh).m_CachedPtr : IntPtr.Zero, submeshIndex, material != null ? ((UnityEngine.Object)material).m_CachedPtr : IntPtr.Zero, GCHandledObjects.ArrayToGCHandle(matrices), count, ptr4, castShadows, receiveShadows, layer, camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : IntPtr.Zero);
+            long propertiesHandle = GCHandledObjects.ObjectToGCHandleRetain(properties);
+            PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshInstanced(mesh != null ? ((UnityEngine.Object)mesh).m_CachedPtr : IntPtr.Zero, submeshIndex, material != null ? ((UnityEngine.Object)material).m_CachedPtr : IntPtr.Zero, GCHandledObjects.ArrayToGCHandle(matrices), count, propertiesHandle, castShadows, receiveShadows, layer, camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : IntPtr.Zero);
             GC.KeepAlive(matrices);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr4);
+            GCHandledObjects.FreeRetainedGCHandledObject(propertiesHandle);
 	    }
 
         public static void Graphics_CUSTOM_Internal_BlitMaterial(object source, object dest, object mat, int pass, bool setRT) {
@@ -51,23 +51,23 @@ namespace UnityEngineProxy {
 	    }
 
 		public static unsafe void WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(object self, string scriptingDevice, int requestedWidth, int requestedHeight, int maxFramerate) {
-            fixed ( char* ptr2 = scriptingDevice ) {
-                long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
-                PInvokeCalls.WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(ptr, new IntPtr(ptr2), requestedWidth, requestedHeight, maxFramerate);
-                GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            fixed ( char* scriptingDeviceChars = scriptingDevice ) {
+                long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+                PInvokeCalls.WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(selfHandle, new IntPtr(scriptingDeviceChars), requestedWidth, requestedHeight, maxFramerate);
+                GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             }
 	    }
 
         public static void CommandBuffer_CUSTOM_SetRenderTarget_Single(object self, IntPtr rt, int mipLevel, int cubemapFace, int depthSlice) {
-            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_Single(ptr, rt, mipLevel, cubemapFace, depthSlice);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_Single(selfHandle, rt, mipLevel, cubemapFace, depthSlice);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 	    }
 
         public static void Graphics_CUSTOM_Internal_SetRandomWriteTargetBuffer(int index, object uav, bool preserveCounterValue) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(uav);
-            PInvokeCalls.Graphics_CUSTOM_Internal_SetRandomWriteTargetBuffer(index, ptr2, preserveCounterValue);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long uavHandle = GCHandledObjects.ObjectToGCHandleRetain(uav);
+            PInvokeCalls.Graphics_CUSTOM_Internal_SetRandomWriteTargetBuffer(index, uavHandle, preserveCounterValue);
+            GCHandledObjects.FreeRetainedGCHandledObject(uavHandle);
 	    }
 
         public static bool GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(object planes, IntPtr bounds) {
@@ -77,23 +77,23 @@ namespace UnityEngineProxy {
 	    }
 
         public static bool Collider2D_CUSTOM_INTERNAL_CALL_OverlapPoint(object self, IntPtr point) {
-            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
-            bool ret = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_OverlapPoint(ptr, point);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            bool ret = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_OverlapPoint(selfHandle, point);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             return ret;
 	    }
 
         public static bool VideoCapture_CUSTOM_IsRecording_Internal(object self, IntPtr videoCaptureObj) {
-            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
-            bool ret = PInvokeCalls.VideoCapture_CUSTOM_IsRecording_Internal(ptr, videoCaptureObj);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            bool ret = PInvokeCalls.VideoCapture_CUSTOM_IsRecording_Internal(selfHandle, videoCaptureObj);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             return ret;
 	    }
 
         public static bool GestureRecognizer_CUSTOM_Internal_IsCapturingGestures(object self, IntPtr recognizer) {
-            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
-            bool ret = PInvokeCalls.GestureRecognizer_CUSTOM_Internal_IsCapturingGestures(ptr, recognizer);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            bool ret = PInvokeCalls.GestureRecognizer_CUSTOM_Internal_IsCapturingGestures(selfHandle, recognizer);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             return ret;
 	    }
 
@@ -144,8 +144,8 @@ namespace UnityEngineProxy {
 	    }
 
         public static unsafe object StaticBatchingUtility_CUSTOM_InternalCombineVertices(object meshes, string meshName) {
-            fixed ( char* ptr3 = meshName ) {
-                object ret = GCHandledObjects.GCHandleToObject(PInvokeCalls.StaticBatchingUtility_CUSTOM_InternalCombineVertices(GCHandledObjects.ArrayToGCHandle(meshes), new IntPtr(ptr3)));
+            fixed ( char* meshNameChars = meshName ) {
+                object ret = GCHandledObjects.GCHandleToObject(PInvokeCalls.StaticBatchingUtility_CUSTOM_InternalCombineVertices(GCHandledObjects.ArrayToGCHandle(meshes), new IntPtr(meshNameChars)));
                 GC.KeepAlive(meshes);
                 return ret;
             }
@@ -164,32 +164,32 @@ namespace UnityEngineProxy {
 	    }
 
         public static unsafe bool WorldAnchorTransferBatch_CUSTOM_AddWorldAnchor_Internal(IntPtr context, string id, object anchor) {
-            fixed ( char* ptr2 = id ) {
-                return PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_AddWorldAnchor_Internal(context, new IntPtr(ptr2), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
+            fixed ( char* idChars = id ) {
+                return PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_AddWorldAnchor_Internal(context, new IntPtr(idChars), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
             }
 	    }
 
         public static unsafe bool WorldAnchorTransferBatch_CUSTOM_LoadAnchor_Internal(IntPtr context, string id, object anchor) {
-            fixed ( char* ptr2 = id ) {
-                return PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_LoadAnchor_Internal(context, new IntPtr(ptr2), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
+            fixed ( char* idChars = id ) {
+                return PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_LoadAnchor_Internal(context, new IntPtr(idChars), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
             }
 	    }
 
         public static unsafe bool WorldAnchorStore_CUSTOM_Save_Internal(IntPtr context, string id, object anchor) {
-            fixed ( char* ptr2 = id ) {
-                return PInvokeCalls.WorldAnchorStore_CUSTOM_Save_Internal(context, new IntPtr(ptr2), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
+            fixed ( char* idChars = id ) {
+                return PInvokeCalls.WorldAnchorStore_CUSTOM_Save_Internal(context, new IntPtr(idChars), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
             }
 	    }
 
         public static unsafe bool WorldAnchorStore_CUSTOM_Load_Internal(IntPtr context, string id, object anchor) {
-            fixed ( char* ptr2 = id ) {
-                return PInvokeCalls.WorldAnchorStore_CUSTOM_Load_Internal(context, new IntPtr(ptr2), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
+            fixed ( char* idChars = id ) {
+                return PInvokeCalls.WorldAnchorStore_CUSTOM_Load_Internal(context, new IntPtr(idChars), anchor != null ? ((UnityEngine.Object)anchor).m_CachedPtr : IntPtr.Zero);
             }
 	    }
 
         public static unsafe bool AudioMixer_CUSTOM_GetFloat(object self, string name, IntPtr paramValue) {
-            fixed ( char* ptr4 = name ) {
-                return PInvokeCalls.AudioMixer_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(ptr4), paramValue);
+            fixed ( char* nameChars = name ) {
+                return PInvokeCalls.AudioMixer_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(nameChars), paramValue);
             }
 	    }
 
@@ -198,8 +198,8 @@ namespace UnityEngineProxy {
 	    }
 
         public static unsafe bool Handheld_CUSTOM_INTERNAL_CALL_PlayFullScreenMovie(string path, IntPtr bgColor, int controlMode, int scalingMode) {
-            fixed ( char* ptr2 = path ) {
-                return PInvokeCalls.Handheld_CUSTOM_INTERNAL_CALL_PlayFullScreenMovie(new IntPtr(ptr2), bgColor, controlMode, scalingMode);
+            fixed ( char* pathChars = path ) {
+                return PInvokeCalls.Handheld_CUSTOM_INTERNAL_CALL_PlayFullScreenMovie(new IntPtr(pathChars), bgColor, controlMode, scalingMode);
             }
 	    }
 
@@ -212,25 +212,25 @@ namespace UnityEngineProxy {
 	    }
 
         public static unsafe void TouchScreenKeyboard_CUSTOM_TouchScreenKeyboard_InternalConstructorHelper(object self, IntPtr arguments, string text, string textPlaceholder) {
-            fixed ( char* ptr2 = text ) {
-                fixed ( char* ptr4 = textPlaceholder ) {
-                    long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
-                    PInvokeCalls.TouchScreenKeyboard_CUSTOM_TouchScreenKeyboard_InternalConstructorHelper(ptr, arguments, new IntPtr(ptr2), new IntPtr(ptr4));
-                    GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            fixed ( char* textChars = text ) {
+                fixed ( char* textPlaceholderChars = textPlaceholder ) {
+                    long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+                    PInvokeCalls.TouchScreenKeyboard_CUSTOM_TouchScreenKeyboard_InternalConstructorHelper(selfHandle, arguments, new IntPtr(textChars), new IntPtr(textPlaceholderChars));
+                    GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 }
             }
 	    }
 
         public static void SurfaceObserver_CUSTOM_INTERNAL_CALL_Internal_SetVolumeAsAxisAlignedBox(object self, IntPtr observer, IntPtr origin, IntPtr extents) {
-            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
-            PInvokeCalls.SurfaceObserver_CUSTOM_INTERNAL_CALL_Internal_SetVolumeAsAxisAlignedBox(ptr, observer, origin, extents);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.SurfaceObserver_CUSTOM_INTERNAL_CALL_Internal_SetVolumeAsAxisAlignedBox(selfHandle, observer, origin, extents);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 	    }
 
         public static string TouchScreenKeyboard_Get_Custom_PropText(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.TouchScreenKeyboard_Get_Custom_PropText(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.TouchScreenKeyboard_Get_Custom_PropText(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -238,9 +238,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string Ping_Get_Custom_PropIp(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.Ping_Get_Custom_PropIp(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.Ping_Get_Custom_PropIp(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -248,9 +248,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string WWW_Get_Custom_PropResponseHeadersString(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.WWW_Get_Custom_PropResponseHeadersString(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.WWW_Get_Custom_PropResponseHeadersString(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -258,9 +258,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string WWW_Get_Custom_PropUrl(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.WWW_Get_Custom_PropUrl(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.WWW_Get_Custom_PropUrl(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -268,9 +268,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string AnimationState_Get_Custom_PropName(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.AnimationState_Get_Custom_PropName(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.AnimationState_Get_Custom_PropName(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -278,9 +278,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string Event_Get_Custom_PropCommandName(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.Event_Get_Custom_PropCommandName(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.Event_Get_Custom_PropCommandName(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -288,9 +288,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string GUIStyle_Get_Custom_PropName(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.GUIStyle_Get_Custom_PropName(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.GUIStyle_Get_Custom_PropName(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -298,9 +298,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string UnityWebRequest_CUSTOM_InternalGetCustomMethod(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.UnityWebRequest_CUSTOM_InternalGetCustomMethod(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.UnityWebRequest_CUSTOM_InternalGetCustomMethod(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -308,9 +308,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string UnityWebRequest_Get_Custom_PropError(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.UnityWebRequest_Get_Custom_PropError(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.UnityWebRequest_Get_Custom_PropError(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -318,9 +318,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string UnityWebRequest_CUSTOM_InternalGetUrl(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.UnityWebRequest_CUSTOM_InternalGetUrl(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.UnityWebRequest_CUSTOM_InternalGetUrl(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -328,9 +328,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string UploadHandlerRaw_CUSTOM_InternalGetContentType(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.UploadHandlerRaw_CUSTOM_InternalGetContentType(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.UploadHandlerRaw_CUSTOM_InternalGetContentType(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -338,9 +338,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string DownloadHandlerBuffer_CUSTOM_InternalGetText(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.DownloadHandlerBuffer_CUSTOM_InternalGetText(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.DownloadHandlerBuffer_CUSTOM_InternalGetText(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -348,9 +348,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string Sampler_Get_Custom_PropName(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.Sampler_Get_Custom_PropName(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.Sampler_Get_Custom_PropName(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -358,9 +358,9 @@ namespace UnityEngineProxy {
 	    }
 
         public static string CommandBuffer_Get_Custom_PropName(object self) {
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            string str = PInvokeCalls.CommandBuffer_Get_Custom_PropName(ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            string str = PInvokeCalls.CommandBuffer_Get_Custom_PropName(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             if ( str != null ) {
                 return str;
             }
@@ -385,29 +385,29 @@ namespace UnityEngineProxy {
 
         public unsafe static object LocationService_Get_Custom_PropLastData(object self) {
             LocationInfo ret;
-            long ptr2 = GCHandledObjects.ObjectToGCHandleRetain(self);
-            PInvokeCalls.LocationService_Get_Custom_PropLastData(new IntPtr(&ret), ptr2);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr2);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.LocationService_Get_Custom_PropLastData(new IntPtr(&ret), selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             return ret;
 	    }
 
         public static void LocationService_CUSTOM_Start(object self, float desiredAccuracyInMeters, float updateDistanceInMeters) {
-            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
-            PInvokeCalls.LocationService_CUSTOM_Start(ptr, desiredAccuracyInMeters, updateDistanceInMeters);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.LocationService_CUSTOM_Start(selfHandle, desiredAccuracyInMeters, updateDistanceInMeters);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 	    }
 
         public static double Compass_Get_Custom_PropTimestamp(object self) {
-            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
-            double ret = PInvokeCalls.Compass_Get_Custom_PropTimestamp(ptr);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            double ret = PInvokeCalls.Compass_Get_Custom_PropTimestamp(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             return ret;
 	    }
 
         public static double DirectorPlayer_CUSTOM_GetTime(object self) {
-            long ptr = GCHandledObjects.ObjectToGCHandleRetain(self);
-            double ret = PInvokeCalls.DirectorPlayer_CUSTOM_GetTime(ptr);
-            GCHandledObjects.FreeRetainedGCHandledObject(ptr);
+            long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            double ret = PInvokeCalls.DirectorPlayer_CUSTOM_GetTime(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             return ret;
 	    }
 
