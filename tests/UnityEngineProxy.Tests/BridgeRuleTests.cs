@@ -9,7 +9,7 @@ using Xunit;
 
 namespace UnityEngineProxy.Tests
 {
-    // The rules that every job rests on, each once.
+    // The rules that every wrapper rests on, each once.
     public class BridgeRuleTests : EngineTest
     {
         [Fact]

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace UnityEngineProxy.Tests
 {
-    // One call a job, with the engine stand-in answering from what reached it.
-    public class JobTests : EngineTest
+    // One call for each area of the engine, with the engine stand-in answering from what reached it.
+    public class EngineAreaTests : EngineTest
     {
         [Fact]
         public void Particles_SimulationSpeedIsReadFromTheSystemsNativeObject()
